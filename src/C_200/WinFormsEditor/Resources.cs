@@ -1,0 +1,9 @@
+using TELTATRO.CoreKit;
+using TELTATRO.AppKit;
+
+namespace TELTATRO.FeedbackExplorerMdiEditorApi
+{
+   public class Resources
+   {
+   }
+}
