@@ -22,7 +22,7 @@ namespace TELTATRO.FeedbackExplorerMdiEditorApi
 
       public override Keys ShortcutKeys
       {
-         get { return (Keys)(Keys.B | Keys.Control); }
+         get { return Keys.B | Keys.Control; }
       }
 
       public override String ToolTipText

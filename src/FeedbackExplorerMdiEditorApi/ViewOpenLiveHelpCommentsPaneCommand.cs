@@ -22,7 +22,7 @@ namespace TELTATRO.FeedbackExplorerMdiEditorApi
 
       public override Keys ShortcutKeys
       {
-         get { return (Keys) (Keys.E | Keys.Control); }
+         get { return Keys.E | Keys.Control; }
       }
 
       public override String ToolTipText

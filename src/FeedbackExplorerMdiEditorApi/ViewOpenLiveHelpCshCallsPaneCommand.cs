@@ -22,7 +22,7 @@ namespace TELTATRO.FeedbackExplorerMdiEditorApi
 
       public override Keys ShortcutKeys
       {
-         get { return (Keys)(Keys.L | Keys.Control); }
+         get { return Keys.L | Keys.Control; }
       }
 
       public override String ToolTipText

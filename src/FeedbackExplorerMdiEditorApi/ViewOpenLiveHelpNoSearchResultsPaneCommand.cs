@@ -22,7 +22,7 @@ namespace TELTATRO.FeedbackExplorerMdiEditorApi
 
       public override Keys ShortcutKeys
       {
-         get { return (Keys) (Keys.R | Keys.Control); }
+         get { return Keys.R | Keys.Control; }
       }
 
       public override String ToolTipText

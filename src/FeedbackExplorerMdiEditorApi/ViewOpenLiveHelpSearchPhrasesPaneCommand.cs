@@ -22,7 +22,7 @@ namespace TELTATRO.FeedbackExplorerMdiEditorApi
 
       public override Keys ShortcutKeys
       {
-         get { return (Keys) (Keys.H | Keys.Control); }
+         get { return Keys.H | Keys.Control; }
       }
 
       public override String ToolTipText

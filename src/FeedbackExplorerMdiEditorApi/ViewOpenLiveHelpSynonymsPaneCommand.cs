@@ -22,7 +22,7 @@ namespace TELTATRO.FeedbackExplorerMdiEditorApi
 
       public override Keys ShortcutKeys
       {
-         get { return (Keys) (Keys.W | Keys.Control); }
+         get { return Keys.W | Keys.Control; }
       }
 
       public override String ToolTipText

@@ -22,7 +22,7 @@ namespace TELTATRO.FeedbackExplorerMdiEditorApi
 
       public override Keys ShortcutKeys
       {
-         get { return (Keys) (Keys.T | Keys.Shift | Keys.Control); }
+         get { return Keys.T | Keys.Shift | Keys.Control; }
       }
 
       public override String ToolTipText

@@ -22,7 +22,7 @@ namespace TELTATRO.FeedbackExplorerMdiEditorApi
 
       public override Keys ShortcutKeys
       {
-         get { return (Keys) (Keys.U | Keys.Control); }
+         get { return Keys.U | Keys.Control; }
       }
 
       public override String ToolTipText
